@@ -1,0 +1,9 @@
+// Заглушка API iikoFront: плагин.
+using System;
+
+namespace Resto.Front.Api
+{
+  public interface IFrontPlugin : IDisposable
+  {
+  }
+}
